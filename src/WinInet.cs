@@ -7,7 +7,7 @@ namespace NativeSDKWrapper
 	{
 		[DllImport("wininet.dll")]
 		public static extern Boolean InternetGoOnline(string url,
-					IntPtr hwndParent, long flags);
+					IntPtr hwndParent, int flags);
 
 		/// <summary>
 		/// dwReserved must be zero. The returned flags combine bits, so LAN through a proxy gives

@@ -25,7 +25,7 @@ int InternetGetConnectedState(int *lpdwFlags, int dwReserved)
 	return *lpdwFlags == 0x2;
 }
 
-int InternetGoOnline(const char *lpszURL, void *hwndParent, long dwFlags)
+int InternetGoOnline(const char *lpszURL, void *hwndParent, int dwFlags)
 {
 	int flags;
 	return InternetGetConnectedState(&flags, 0);
